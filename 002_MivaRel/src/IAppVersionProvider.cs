@@ -1,0 +1,10 @@
+namespace MivaRel
+{
+    /// <summary>
+    /// Platform service that reports the app's version string.
+    /// </summary>
+    public interface IAppVersionProvider
+    {
+        string GetVersion();
+    }
+}
