@@ -58,7 +58,7 @@ namespace MivaRel
         /// Does nothing when the list is empty; otherwise hands the shared list and a file name to
         /// SaveScannedItems subscribers.
         /// </summary>
-        async void OnSaveClicked(object sender, SelectedItemChangedEventArgs e)
+        async void OnSaveClicked(object sender, System.EventArgs e)
         {
             if (ScannedItems.NonScannedItemsList.Count == 0)
             {
@@ -84,7 +84,7 @@ namespace MivaRel
 
             SaveScannedItems?.Invoke(this, ScannedItems.NonScannedItemsList, Filename);
         }
-        async void OnClearClicked(object sender, SelectedItemChangedEventArgs e)
+        async void OnClearClicked(object sender, System.EventArgs e)
         {
             if (await DisplayAlert("Save", "Do you want to clear current non scanned list?", "Yes", "No"))
             {

@@ -60,7 +60,7 @@ namespace MivaRel
             barcode.Focus();
         }
 
-        async void OnSaveClicked(object sender, SelectedItemChangedEventArgs e)
+        async void OnSaveClicked(object sender, EventArgs e)
         {
             if(ScanAndPrintItems.ScannedAndPrintItemsList.Count == 0)
             {

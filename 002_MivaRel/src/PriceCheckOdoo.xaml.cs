@@ -69,7 +69,7 @@ namespace MivaRel
             ClearForm();
             barcode.Focus();
         }
-        async void OnSaveClicked(object sender, SelectedItemChangedEventArgs e)
+        async void OnSaveClicked(object sender, EventArgs e)
         {
             if (ScanAndPrintItems.ScannedAndPrintItemsList.Count == 0)
             {

@@ -90,7 +90,7 @@ namespace MivaRel
         /// A non-idle save state is reported but does not stop this save. The dialogs from
         /// ShowLastSaveStatus are not awaited and can appear together with the prompts below.
         /// </summary>
-        async void OnSaveClicked(object sender, SelectedItemChangedEventArgs e)
+        async void OnSaveClicked(object sender, EventArgs e)
         {
             if (FileSaveStatus.LookupFileSaveState != FileSaveStatus.FileSaveState.Idle)
             {
@@ -171,7 +171,7 @@ namespace MivaRel
         /// name is stocktake-partial-{store}-{time}.xlsx; without one, the prompt asks for a
         /// location.
         /// </summary>
-        async void OnSavePartialClicked(object sender, SelectedItemChangedEventArgs e)
+        async void OnSavePartialClicked(object sender, EventArgs e)
         {
             if(FileSaveStatus.LookupFileSaveState != FileSaveStatus.FileSaveState.Idle)
             {
@@ -232,7 +232,7 @@ namespace MivaRel
         /// <summary>
         /// The list view is rebuilt even when the user answers No; nothing changes then.
         /// </summary>
-        async void OnClearClicked(object sender, SelectedItemChangedEventArgs e)
+        async void OnClearClicked(object sender, EventArgs e)
         {
             var ansert = await DisplayAlert("Clear", "Do you want to clear the added list?", "Yes","No");
 
@@ -250,7 +250,7 @@ namespace MivaRel
             nativeListView.Items = newModel;
         }
 
-        void OnStatusClicked(object sender, SelectedItemChangedEventArgs e)
+        void OnStatusClicked(object sender, EventArgs e)
         {
             ShouldExit();
         }

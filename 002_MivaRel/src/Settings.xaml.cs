@@ -38,7 +38,7 @@ namespace MivaRel
 				storePicker.SelectedItem = DataSource.StoreName;
 		}
 
-		private void OnPDANameChanged(object sender, TextChangedEventArgs e)
+		private void OnPDANameChanged(object sender, EventArgs e)
 		{
 			DataSource.PDAName = pda_name.Text;
 			OnPdaNameChangeHandler?.Invoke(this);
@@ -55,11 +55,7 @@ namespace MivaRel
 		}
 
 		
-		/// <summary>
-		/// Signature takes SelectedItemChangedEventArgs although it is wired to a Button Clicked in
-		/// the XAML; the body never reads e.
-		/// </summary>
-		private async void OnRestartStocktakeButtonClicked(Object sender, SelectedItemChangedEventArgs e)
+		private async void OnRestartStocktakeButtonClicked(Object sender, EventArgs e)
 		{
 			// ShowLastSaveStatus is not awaited, so its alert can appear alongside the confirm
 			// dialog below, and the restart flow continues even when a save is still Started.

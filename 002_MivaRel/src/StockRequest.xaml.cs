@@ -72,7 +72,7 @@ namespace MivaRel
             this.barcode.Focus();
         }
 
-        async void OnSaveClicked(object sender, SelectedItemChangedEventArgs e)
+        async void OnSaveClicked(object sender, EventArgs e)
         {
             if (StockRequestItems.StockRequestItemsList.Count == 0)
             {

@@ -1,0 +1,7 @@
+// Stand-in for Android's Bundle (saved state handed to OnCreate).
+namespace Android.OS
+{
+    public sealed class Bundle : Java.Lang.Object
+    {
+    }
+}
