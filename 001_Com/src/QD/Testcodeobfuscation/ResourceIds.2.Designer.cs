@@ -422,7 +422,7 @@ namespace Com.QD.Testcodeobfuscation {
 			}
 
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public Drawable () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+			public unsafe Drawable () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != global::System.IntPtr.Zero)
 					return;

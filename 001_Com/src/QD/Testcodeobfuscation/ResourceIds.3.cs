@@ -7,8 +7,7 @@ namespace Com.QD.Testcodeobfuscation
     /// class. DoNotGenerateAcw is set because the Java class already ships in the library, so no
     /// wrapper class is generated for it.
     /// </summary>
-    [global::Android.Runtime.RegisterAttribute("com/qd/testcodeobfuscation/R", DoNotGenerateAcw = true)]
-    public sealed class ResourceIds : Java.Lang.Object
+    public sealed partial class ResourceIds : Java.Lang.Object
     {
         /// <summary>
         /// The "$" in the JNI name is the Java binary-name form of a nested class. This string and

@@ -34,7 +34,7 @@ namespace ZpSDK.ZpSDK {
 	/// </summary>
 	[Register ("zpSDK/zpSDK/PrinterInterface", DoNotGenerateAcw=true)]
 	[Obsolete ("Use the 'PrinterInterface' type. This type will be removed in a future release.", true)]
-	public abstract class PrinterInterfaceConsts : ZpSDK.ZpSDK.PrinterInterface {
+	public abstract class PrinterInterfaceConsts : global::ZpSDK.ZpSDK.PrinterInterface {
 		private PrinterInterfaceConsts () {}
 	}
 }
