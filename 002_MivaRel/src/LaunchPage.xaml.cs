@@ -605,6 +605,11 @@ namespace MivaRel
                 Application.Current.Properties["PriceFileVersion"] = jsonFileVersion;
             }
 
+            if (FileDownloadStatus.PriceFileDownloadStatus == FileDownloadStatus.DownloadStatus.ImportRequired)
+            {
+                FileDownloadStatus.PriceFileDownloadStatus = FileDownloadStatus.DownloadStatus.Idle;
+            }
+
             await Application.Current.SavePropertiesAsync();
         }
 
@@ -622,11 +627,6 @@ namespace MivaRel
             {
                 var jsonMissing = JsonConvert.SerializeObject(ScannedItems.MissingItemsList);
                 Application.Current.Properties["missingList"] = jsonMissing;
-            }
-
-            if (FileDownloadStatus.PriceFileDownloadStatus == FileDownloadStatus.DownloadStatus.ImportRequired)
-            {
-                FileDownloadStatus.PriceFileDownloadStatus = FileDownloadStatus.DownloadStatus.Idle;
             }
 
             await Application.Current.SavePropertiesAsync();

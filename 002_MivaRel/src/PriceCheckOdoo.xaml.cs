@@ -23,6 +23,7 @@ namespace MivaRel
         public event SaveEnteredItemHandler SaveEnteredItems;
         private List<PriceDataSource> m_price_record = new List<PriceDataSource>();
         int StoreId;
+        static readonly string OdooUrl = Environment.GetEnvironmentVariable("ODOO_URL") ?? "https://erp.store.example";
 
         public PriceDataSource Source { get; set; }
 
@@ -128,7 +129,7 @@ namespace MivaRel
                 if (barcodeText == "") return;
 
                 // The barcode and store id go into the query string unescaped.
-                string Url = String.Format("https://erp.store.example/productDetails?warehouse_id={0}&barcode={1}&user_api_key={2}", StoreId, barcodeText, accountToken);
+                string Url = String.Format(OdooUrl + "/productDetails?warehouse_id={0}&barcode={1}&user_api_key={2}", StoreId, barcodeText, accountToken);
                 try
                 {
                     activityIndicator.IsRunning = true;

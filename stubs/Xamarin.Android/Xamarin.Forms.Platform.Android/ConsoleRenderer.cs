@@ -57,6 +57,16 @@ namespace Xamarin.Forms.Platform.Android
             MessagingCenter.Subscribe<Page, PromptArguments>(this, Page.PromptSignalName, (page, args) =>
                 AddDialog(new Dialog { Title = args.Title, Message = args.Message, Buttons = new[] { args.Accept, args.Cancel }, Prompt = args }));
 
+            // On a device a pushed page slides in, so an awaited PushAsync ends on a later turn of the
+            // main loop, after the tap or press that started it.
+            if (application.MainPage is NavigationPage navigation)
+                ((INavigationPageController)navigation).PushRequested += (sender, args) =>
+                {
+                    var shown = new System.Threading.Tasks.TaskCompletionSource<bool>();
+                    new Handler(Looper.MainLooper).Post(() => shown.SetResult(true));
+                    args.Task = shown.Task;
+                };
+
             application.SendStart();
             ShowChanges();
             var reader = new Thread(ReadCommands) { IsBackground = true, Name = "console input" };
