@@ -234,14 +234,14 @@ namespace MivaRel.Tests
         }
 
         [Fact]
-        public void DownloadFetchesOnlyNewVersions()
+        public async System.Threading.Tasks.Task DownloadFetchesOnlyNewVersions()
         {
             using (var app = NewApp(stocktake: false))
             using (var client = new HttpClient())
             {
                 var prices = Path.Combine(Path.GetTempPath(), "prices-" + System.Guid.NewGuid().ToString("N") + ".xlsx");
                 Sheets.WritePriceList(prices, PriceItems);
-                client.PutAsync(server.Url + "/telrarex/Logan/pricelist.xlsx", new ByteArrayContent(File.ReadAllBytes(prices))).Result.EnsureSuccessStatusCode();
+                (await client.PutAsync(server.Url + "/telrarex/Logan/pricelist.xlsx", new ByteArrayContent(File.ReadAllBytes(prices)))).EnsureSuccessStatusCode();
                 File.Delete(prices);
 
                 var first = app.Run("press Settings", "pick storePicker Logan", "press Download files", "wait New file downloaded", "answer OK", "answer OK", "quit");
