@@ -1,6 +1,5 @@
 // Stand-in for the Acr.UserDialogs plug-in: PromptAsync hands on to DisplayPromptAsync of the
 // current page, which the console renderer answers.
-using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Xamarin.Forms;
@@ -64,21 +63,11 @@ namespace Acr.UserDialogs
         {
             public async Task<PromptResult> PromptAsync(PromptConfig config, CancellationToken? cancelToken = null)
             {
-                var page = CurrentPage();
+                var page = Xamarin.Forms.Platform.Android.ConsoleRenderer.CurrentPage(Application.Current);
                 var keyboard = config.InputType == InputType.Number || config.InputType == InputType.DecimalNumber ? Keyboard.Numeric : Keyboard.Default;
                 var text = await page.DisplayPromptAsync(config.Title, config.Message, config.OkText, config.CancelText,
                     config.Placeholder, -1, keyboard, config.Text ?? "");
                 return new PromptResult(text != null, text);
-            }
-
-            static Page CurrentPage()
-            {
-                var page = Application.Current.MainPage;
-                if (page.Navigation.ModalStack.Count > 0)
-                    page = page.Navigation.ModalStack.Last();
-                while (page is NavigationPage navigationPage)
-                    page = navigationPage.CurrentPage;
-                return page;
             }
         }
     }

@@ -14,7 +14,7 @@ using Xamarin.Forms.Internals;
 
 namespace Xamarin.Forms.Platform.Android
 {
-    sealed class ConsoleRenderer
+    internal sealed class ConsoleRenderer
     {
         const int WaitMilliseconds = 20000;
 
@@ -85,6 +85,12 @@ namespace Xamarin.Forms.Platform.Android
         // ---- pages -------------------------------------------------------------------------
 
         Page CurrentPage()
+        {
+            return CurrentPage(application);
+        }
+
+        /// <summary>The page on top: the last modal page, or the current page of the main page's navigation.</summary>
+        internal static Page CurrentPage(Application application)
         {
             Page page = application.MainPage;
             if (page == null)
