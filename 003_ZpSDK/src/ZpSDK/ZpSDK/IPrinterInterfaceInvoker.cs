@@ -116,7 +116,7 @@ namespace ZpSDK.ZpSDK {
 				// calling at the same moment would both look it up for the same class and store
 				// the same ID.
 				if (id_GetStatus == IntPtr.Zero)
-					id_GetStatus = JNIEnv.GetMethodID (class_ref, "GetStatus", "()I");
+					id_GetStatus = JNIEnv.GetMethodID (class_ref, "getStatus", "()I");
 				return JNIEnv.CallIntMethod (Handle, id_GetStatus);
 			}
 		}
@@ -146,7 +146,7 @@ namespace ZpSDK.ZpSDK {
 		public unsafe void Read (byte[] p0, int p1, int p2)
 		{
 			if (id_Read_arrayBII == IntPtr.Zero)
-				id_Read_arrayBII = JNIEnv.GetMethodID (class_ref, "Read", "([BII)V");
+				id_Read_arrayBII = JNIEnv.GetMethodID (class_ref, "read", "([BII)V");
 			// The managed buffer is copied into a new Java array, and Java writes into that copy,
 			// not into p0.
 			IntPtr native_p0 = JNIEnv.NewArray (p0);
@@ -186,7 +186,7 @@ namespace ZpSDK.ZpSDK {
 		public unsafe void Write (byte[] p0)
 		{
 			if (id_Write_arrayB == IntPtr.Zero)
-				id_Write_arrayB = JNIEnv.GetMethodID (class_ref, "Write", "([B)V");
+				id_Write_arrayB = JNIEnv.GetMethodID (class_ref, "write", "([B)V");
 			IntPtr native_p0 = JNIEnv.NewArray (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);

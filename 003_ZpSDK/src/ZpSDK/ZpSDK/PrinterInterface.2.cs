@@ -17,15 +17,15 @@ namespace ZpSDK.ZpSDK {
 			// resolved, not at compile time. The same rule holds for every Register attribute in
 			// this interface. Connect and Print also return a Java boolean ("Z") that surfaces as
 			// bool. PrinterStatus and R_data return a Java string ("Ljava/lang/String;").
-			[Register ("GetStatus", "()I", "GetGetStatusHandler:ZpSDK.ZpSDK.IPrinterInterfaceInvoker, PellaTra")] get;
+			[Register ("getStatus", "()I", "GetGetStatusHandler:ZpSDK.ZpSDK.IPrinterInterfaceInvoker, PellaTra")] get;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='zpSDK.zpSDK']/interface[@name='PrinterInterface']/method[@name='read' and count(parameter)=3 and parameter[1][@type='byte[]'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
-		[Register ("Read", "([BII)V", "GetRead_arrayBIIHandler:ZpSDK.ZpSDK.IPrinterInterfaceInvoker, PellaTra")]
+		[Register ("read", "([BII)V", "GetRead_arrayBIIHandler:ZpSDK.ZpSDK.IPrinterInterfaceInvoker, PellaTra")]
 		void Read (byte[] p0, int p1, int p2);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='zpSDK.zpSDK']/interface[@name='PrinterInterface']/method[@name='write' and count(parameter)=1 and parameter[1][@type='byte[]']]"
-		[Register ("Write", "([B)V", "GetWrite_arrayBHandler:ZpSDK.ZpSDK.IPrinterInterfaceInvoker, PellaTra")]
+		[Register ("write", "([B)V", "GetWrite_arrayBHandler:ZpSDK.ZpSDK.IPrinterInterfaceInvoker, PellaTra")]
 		void Write (byte[] p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='zpSDK.zpSDK']/interface[@name='PrinterInterface']/method[@name='connect' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"

@@ -49,7 +49,7 @@ namespace Android.Runtime
                 .Method("<init>", "(Landroid/content/Context;)V", (self, a) => null)
                 .Method("connect", "(Ljava/lang/String;)Z", (self, a) => ((CpclPrinter)self).Connect(((JavaString)a[0]).Value))
                 .Method("disconnect", "()V", (self, a) => ((CpclPrinter)self).Disconnect())
-                .Method("GetStatus", "()I", (self, a) => ((CpclPrinter)self).IsConnected ? MsgConnectFinish : MsgDisconnected)
+                .Method("getStatus", "()I", (self, a) => ((CpclPrinter)self).IsConnected ? MsgConnectFinish : MsgDisconnected)
                 .Method("pageSetup", "(II)V", (self, a) => ((CpclPrinter)self).PageSetup((int)a[0], (int)a[1]))
                 .Method("drawText", "(IILjava/lang/String;IIIZZ)V", (self, a) => ((CpclPrinter)self).DrawText(
                     (int)a[0], (int)a[1], Text(a[2]), (int)a[3], (int)a[4], (int)a[5], (bool)a[6], (bool)a[7]))
