@@ -102,8 +102,8 @@ namespace MivaRel
         void OnTextChanged(object sender, TextChangedEventArgs e)
         {
             string barcode = e.NewTextValue;
-            // Looks up the exact full text on every keystroke, so a partial barcode matches
-            // nothing and the fields keep their last values until a full match is found.
+            // Looks up the exact full text on every keystroke; a barcode with no record empties
+            // the fields, so they never show another item's details.
             Source = m_price_record.Find(x => x.Barcode == barcode);
             if (Source != null)
             { 
@@ -115,6 +115,10 @@ namespace MivaRel
                 // turns it back into a bool by comparing against this same constant, so the two
                 // must stay in step.
                 online.Text = Source.IsOnline ? m_online_text : "";
+            }
+            else
+            {
+                description.Text = price.Text = core.Text = qty.Text = online.Text = "";
             }
         }
 
@@ -189,10 +193,9 @@ namespace MivaRel
                 return;
             }
             string printCount = "1";
-            // The barcode must be non-empty, but the other fields are only checked for null;
-            // ClearForm sets them to empty strings, so an item that was never looked up can still
-            // pass this check.
-            if (string.IsNullOrEmpty(barcode.Text) || description.Text == null || price.Text == null || core.Text == null || online.Text == null)
+            // The barcode, description and price must be non-empty; an empty core or online field
+            // only means not core or not online.
+            if (string.IsNullOrEmpty(barcode.Text) || string.IsNullOrEmpty(description.Text) || string.IsNullOrEmpty(price.Text) || core.Text == null || online.Text == null)
             {
                 await DisplayAlert("Error", "Cannot print empty data", "ok");
                 barcode.Focus();

@@ -113,8 +113,8 @@ namespace MivaRel
 
         /// <summary>
         /// This runs on every change to the barcode field, so typing a 13-digit code sends up to 13
-        /// requests, each with its own client, and a slower earlier reply can overwrite the fields
-        /// after a later one.
+        /// requests, each with its own client; a reply for a barcode that has since changed is
+        /// dropped, so a slower earlier reply cannot overwrite the fields after a later one.
         /// </summary>
         async void OnTextChanged(object sender, TextChangedEventArgs e)
         {
@@ -135,7 +135,7 @@ namespace MivaRel
                     activityIndicator.IsRunning = true;
                     activityIndicator.IsVisible = true;
                     HttpResponseMessage response = await client.GetAsync(Url);
-
+                    if (barcodeText != barcode.Text) return;
 
                     activityIndicator.IsRunning = false;
                     activityIndicator.IsVisible = false;
@@ -165,16 +165,20 @@ namespace MivaRel
                     }
                     else
                     {
-                        // A failed status leaves the previous product's details on screen.
+                        // The previous product's details are emptied; the barcode stays.
+                        description.Text = price.Text = qty.Text = core.Text = online.Text = "";
                         await DisplayAlert("Server Error", response.StatusCode.ToString(), "OK");
                     }
                 }
                 catch (Exception ex)
                 {
-                    // Any failure, including a reply that does not parse or lacks "products", only
-                    // hides the spinner and shows nothing to the user.
+                    // Any failure, including a reply that does not parse or lacks "products", is
+                    // shown like a failed status.
+                    if (barcodeText != barcode.Text) return;
                     activityIndicator.IsRunning = false;
                     activityIndicator.IsVisible = false;
+                    description.Text = price.Text = qty.Text = core.Text = online.Text = "";
+                    await DisplayAlert("Server Error", ex.Message, "OK");
                 }
             }
         }
@@ -256,9 +260,9 @@ namespace MivaRel
             }
   
             string printCount = "1";
-            // Only null fields are refused; after ClearForm the fields hold empty strings, so an
-            // empty ticket can still get past this check.
-            if (barcode.Text == null || description.Text == null || price.Text == null || core.Text == null || online.Text == null)
+            // The barcode, description and price must be non-empty; an empty core or online field
+            // only means not core or not online.
+            if (string.IsNullOrEmpty(barcode.Text) || string.IsNullOrEmpty(description.Text) || string.IsNullOrEmpty(price.Text) || core.Text == null || online.Text == null)
             {
                 await DisplayAlert("Error", "Cannot print empty data", "ok");
                 barcode.Focus();

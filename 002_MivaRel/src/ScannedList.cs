@@ -305,8 +305,8 @@ namespace MivaRel
             }
             else if (FileSaveStatus.LookupFileSaveState == FileSaveStatus.FileSaveState.Error)
             {
-                await DisplayAlert("Error", "Last scanned list file was not saved, Please always check status after saving the scanned list", "ok");
                 FileSaveStatus.LookupFileSaveState = FileSaveStatus.FileSaveState.Idle;
+                await DisplayAlert("Error", "Last scanned list file was not saved, Please always check status after saving the scanned list", "ok");
 
             }
             else if (FileSaveStatus.LookupFileSaveState == FileSaveStatus.FileSaveState.Started)

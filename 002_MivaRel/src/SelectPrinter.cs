@@ -12,7 +12,7 @@ namespace MivaRel
 
        /// <summary>
        /// The picker and Save button take their items, selection and enabled state from
-       /// PrinterModel bindings, while the event handler below also sets these values directly.
+       /// PrinterModel bindings; the event handler below also enables Save through the model.
        /// </summary>
        public SelectPrinter()
         {
@@ -65,9 +65,8 @@ namespace MivaRel
                 if (pickerBluetoothDevices.SelectedIndex != -1)
                 {
                     selectedPrinterLabel.Text = pickerBluetoothDevices.Items[pickerBluetoothDevices.SelectedIndex];
-                    // Setting IsEnabled directly overrides the IsSaveEnabled binding locally until
-                    // the bound value changes again.
-                    buttonSave.IsEnabled = true;
+                    // Set through the model, so the IsSaveEnabled binding stays in place.
+                    model.IsSaveEnabled = true;
 
                 }
             };
@@ -75,7 +74,7 @@ namespace MivaRel
             // Lets a printer saved earlier be saved again without picking from the list.
             if (selectedPrinterLabel.Text != null)
             {
-                buttonSave.IsEnabled = true;
+                model.IsSaveEnabled = true;
             }
 
 

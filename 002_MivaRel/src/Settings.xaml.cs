@@ -58,10 +58,12 @@ namespace MivaRel
 		private async void OnRestartStocktakeButtonClicked(Object sender, EventArgs e)
 		{
 			// ShowLastSaveStatus is not awaited, so its alert can appear alongside the confirm
-			// dialog below, and the restart flow continues even when a save is still Started.
+			// dialog below; while a save is still Started the restart stops after its busy alert.
 			if (FileSaveStatus.LookupFileSaveState != FileSaveStatus.FileSaveState.Idle)
 			{
 				ShowLastSaveStatus();
+				if (FileSaveStatus.LookupFileSaveState == FileSaveStatus.FileSaveState.Started)
+					return;
 			}
 
 			if (await DisplayAlert("Confirm", "Do you want to clear stocktake data to start new stocktake?", "Yes", "No"))
@@ -174,8 +176,8 @@ namespace MivaRel
 			}
 			else if (FileSaveStatus.LookupFileSaveState == FileSaveStatus.FileSaveState.Error)
 			{
-				await DisplayAlert("Error", "Last scanned list file was not saved, Please always check status after saving the scanned list", "ok");
 				FileSaveStatus.LookupFileSaveState = FileSaveStatus.FileSaveState.Idle;
+				await DisplayAlert("Error", "Last scanned list file was not saved, Please always check status after saving the scanned list", "ok");
 				return;
 			}
 			else if(FileSaveStatus.LookupFileSaveState == FileSaveStatus.FileSaveState.Started)

@@ -41,8 +41,8 @@ namespace MivaRel
                 description.Text = Source.Description;
                 rex_quantity.Text = Source.StockAvlQuantity;
                 // Compares against barcode.Text, not e.NewTextValue; if several entries share the
-                // barcode, the last one's quantity wins. prev_quantity is not cleared when none
-                // matches.
+                // barcode, the last one's quantity wins. prev_quantity is emptied when none matches.
+                prev_quantity.Text = "";
                 foreach (var itemSource in ScannedItems.ScannedItemsList)
                 {
                     if(itemSource.Barcode == barcode.Text)
@@ -114,9 +114,8 @@ namespace MivaRel
         }
         async void OnSaveClicked(object sender, EventArgs args)
         {
-            // ClearForm sets Text to "" rather than null, so after a clear an empty barcode skips
-            // this branch and reaches the "not found" prompt.
-            if (barcode.Text == null)
+            // ClearForm sets Text to "" rather than null, so both count as no barcode.
+            if (string.IsNullOrEmpty(barcode.Text))
             {
                 ClearForm();
                 barcode.Focus();
@@ -130,7 +129,7 @@ namespace MivaRel
                     string bc = barcode.Text;
                     int qty;
                     // A failed parse leaves qty at 0, so a blank or non-numeric quantity adds
-                    // nothing. Example: existing 4 plus entered 3 gives 5... actually 7.
+                    // nothing. Example: existing 4 plus entered 3 gives 7.
                     Int32.TryParse(quantity.Text, out qty);
                     item.Quantity = item.Quantity +  qty;
                     ClearForm();

@@ -50,8 +50,14 @@ namespace MivaRel.Tests
             // Below /missing the stand-in server has no product details; it refuses the query.
             using (var app = new AppRun { OdooUrl = server.Url + "/missing" })
             {
-                var output = app.Run("press Print Tickets Odoo", "type barcode 9300000000001", "answer OK", "quit");
-                Assert.Contains("*** alert: Server Error\n    NotImplemented", output.Replace("\r", ""));
+                // Details typed after one failed lookup do not stay beside the next barcode.
+                var output = app.Run("press Print Tickets Odoo", "type barcode 9300000000001", "answer OK",
+                    "type description Claw Hammer", "type price 24.95", "type barcode 9300000000002", "answer OK", "quit").Replace("\r", "");
+                Assert.Contains("*** alert: Server Error\n    NotImplemented", output);
+                var screen = AppRun.LastScreen(output, "=== PriceCheckOdoo ===");
+                Assert.Contains("entry barcode: 9300000000002\n", screen);
+                Assert.Contains("entry description: \n", screen);
+                Assert.Contains("entry price: \n", screen);
             }
         }
 

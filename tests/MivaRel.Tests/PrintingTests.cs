@@ -115,16 +115,21 @@ namespace MivaRel.Tests
         {
             using (var app = NewApp())
             {
-                var typed = new[] { "type barcode 9300000000009", "type description Hand Trowel", "type price 7.5", "type core Core", "type online Available Online" };
+                // No product-details server answers here: each lookup's failure is shown, then the
+                // fields are typed by hand; once printed, the cleared form is not printed again.
+                var typed = new[] { "type barcode 9300000000009", "answer OK", "type description Hand Trowel", "type price 7.5", "type core Core", "type online Available Online" };
                 var output = app.Run(new[] { "press Select Printer", "pick 3 " + Xt, "press Save", "back", "press Print Tickets Odoo", "press Connect" }
                     .Concat(typed).Concat(new[] { "press Add", "press Save", "answer Shed" })
-                    .Concat(typed).Concat(new[] { "press Print", "answer 1", "answer Small ticket", "quit" }).ToArray());
-                Assert.DoesNotContain("*** alert", output);
+                    .Concat(typed).Concat(new[] { "press Print", "answer 1", "answer Small ticket", "press Print", "answer ok", "quit" }).ToArray());
+                Assert.Equal(2, Count(output, "*** alert: Server Error"));
+                Assert.Contains("Cannot print empty data", output);
+                Assert.Equal(3, Count(output, "*** alert"));
                 Assert.Contains("Barcode,Description,Price\n9300000000009,Hand Trowel,7.5\n",
                     File.ReadAllText(Directory.GetFiles(app.Download, "ScanAndPrintItems-Shed-*.csv").Single()).Replace("\r", ""));
 
                 var label = Received(app, Xt);
                 Assert.StartsWith("! 0 200 200 240 1", label);
+                Assert.Equal(1, Count(label, "PRINT\r\n"));
                 Assert.Contains("TEXT 7 0 10 10 Hand Trowel", label);
                 Assert.Contains("CORE", label);
                 Assert.Contains("Available Online", label);
@@ -166,6 +171,18 @@ namespace MivaRel.Tests
                 Assert.Contains("Available Online", labels[1]);
                 Assert.DoesNotContain("CORE", labels[2]);
                 Assert.DoesNotContain("Available Online", labels[2]);
+            }
+        }
+
+        [Fact]
+        public void ABarcodeWithNoPriceRecordEmptiesTheFieldsAndIsNotPrinted()
+        {
+            using (var app = NewApp())
+            {
+                var output = app.Run(Connected(EscPos, "type barcode " + Hose, "type barcode 9300000000099", "press Print", "answer ok"));
+                Assert.Contains("Cannot print empty data", output);
+                Assert.Contains("entry description: \n", AppRun.LastScreen(output, "=== PriceCheck ===").Replace("\r", ""));
+                Assert.Equal("", Received(app, EscPos));
             }
         }
 

@@ -124,11 +124,12 @@ namespace MivaRel.Tests
                 var first = app.Run(Script(PickStore, ImportStocktake, "back", "press Rotating Stocktake",
                     "type barcode 9300000000001", "type quantity 3", "press Save",
                     "type barcode 9300000000001", "show", "type quantity 2", "press Save",
-                    "type barcode 9399999999999", "type description Mystery", "type quantity 2", "press Save", "answer Yes",
+                    "type barcode 9399999999999", "type description Mystery", "type quantity 2", "press Save", "answer Yes", "press Save",
                     "back", "press Missing Stocktake", "back", "press NonScan Report", "quit"));
                 Assert.Contains("entry rex_quantity: 4 (read only)", first);
                 Assert.Contains("entry prev_quantity: 3 (read only)", first);
-                Assert.Contains("Item not found in lookup do you want to add it in non scanned list?", first);
+                // Save on the cleared form asks nothing.
+                Assert.Single(first.Split("Item not found in lookup do you want to add it in non scanned list?").Skip(1));
                 var missing = AppRun.LastScreen(first, "=== Missing Stocktake ===");
                 Assert.Contains("list (2 rows)", missing);
                 Assert.DoesNotContain("Hammer", missing);
