@@ -1145,7 +1145,7 @@ namespace MivaRel
                     await transferUtility.UploadAsync(uploadRequest);
                     Analytics.TrackEvent("Upload finished for: " + uploadRequest.Key);
                 }
-                catch (AmazonS3Exception s3Exception)
+                catch (Exception s3Exception)
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {

@@ -275,6 +275,19 @@ namespace MivaRel.Tests
         }
 
         [Fact]
+        public void AnUnreachableUploadIsShownAndTheListStaysSaved()
+        {
+            using (var app = NewApp(stocktake: false, prices: true))
+            {
+                app.S3Url = "http://127.0.0.1:9";
+                var output = app.Run(Script(PickStore, ImportPrices, "back", "press Scan and Send", "type barcode 9300000000001", "press Add",
+                    "press Save", "answer Yes", "wait Connection refused", "answer OK", "quit"));
+                Assert.Contains("*** alert: Error\n    Connection refused", output.Replace("\r", ""));
+                Assert.Single(Saved(app, "ScanAndSend-Dubbo-"));
+            }
+        }
+
+        [Fact]
         public void UploadIsRefusedWithNoStoreSelected()
         {
             using (var app = NewApp(stocktake: false, prices: true))
