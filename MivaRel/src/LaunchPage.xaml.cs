@@ -403,7 +403,7 @@ namespace MivaRel
             {
                 // Properties only holds the JSON text, and every list is serialised on save and
                 // parsed again here.
-                var storedScannedList = JsonConvert.DeserializeObject<ObservableCollection<ScannedItems>>(((string)Application.Current.Properties["scannedList"].ToString()));
+                var storedScannedList = JsonConvert.DeserializeObject<ObservableCollection<ScannedItems>>(Application.Current.Properties["scannedList"].ToString());
                 // The stored scan state is put back only when its count equals the list just built
                 // from the new file. If a file with a different number of rows is imported, the
                 // stored counts are dropped and every item starts at zero.
@@ -413,7 +413,7 @@ namespace MivaRel
 
                     if (Application.Current.Properties.ContainsKey("missingList"))
                     {
-                        var missingScannedList = JsonConvert.DeserializeObject<ObservableCollection<ScannedItems>>(((string)Application.Current.Properties["missingList"].ToString()));
+                        var missingScannedList = JsonConvert.DeserializeObject<ObservableCollection<ScannedItems>>(Application.Current.Properties["missingList"].ToString());
                         if (missingScannedList.Count != 0)
                         {
                             ScannedItems.MissingItemsList = missingScannedList;
@@ -431,7 +431,7 @@ namespace MivaRel
         {
             if (Application.Current.Properties.ContainsKey("scannedList"))
             {
-                var storedScannedList = JsonConvert.DeserializeObject<ObservableCollection<ScannedItems>>(((string)Application.Current.Properties["scannedList"].ToString()));
+                var storedScannedList = JsonConvert.DeserializeObject<ObservableCollection<ScannedItems>>(Application.Current.Properties["scannedList"].ToString());
 
                 if (storedScannedList.Count != 0)
                 {
@@ -439,7 +439,7 @@ namespace MivaRel
 
                     if (Application.Current.Properties.ContainsKey("missingList"))
                     {
-                        var missingScannedList = JsonConvert.DeserializeObject<ObservableCollection<ScannedItems>>(((string)Application.Current.Properties["missingList"].ToString()));
+                        var missingScannedList = JsonConvert.DeserializeObject<ObservableCollection<ScannedItems>>(Application.Current.Properties["missingList"].ToString());
                         if (missingScannedList.Count != 0)
                         {
                             ScannedItems.MissingItemsList = missingScannedList;
@@ -450,7 +450,7 @@ namespace MivaRel
 
             if (Application.Current.Properties.ContainsKey("storeName"))
             {
-                var storedStoreName = JsonConvert.DeserializeObject<string>((string)Application.Current.Properties["storeName"].ToString());
+                var storedStoreName = JsonConvert.DeserializeObject<string>(Application.Current.Properties["storeName"].ToString());
                 if (storedStoreName != null)
                 {
                     DataSource.StoreName = storedStoreName;
@@ -462,13 +462,13 @@ namespace MivaRel
             {
                 // Stored as JSON, so an int comes back through the same deserialisation as the
                 // strings.
-                var storedStoreId = JsonConvert.DeserializeObject<int>((string)Application.Current.Properties["storeId"].ToString());
+                var storedStoreId = JsonConvert.DeserializeObject<int>(Application.Current.Properties["storeId"].ToString());
                 DataSource.StoreId = storedStoreId;
             }
 
             if (Application.Current.Properties.ContainsKey("PDAName"))
             {
-                var storedPDAName = JsonConvert.DeserializeObject<string>((string)Application.Current.Properties["PDAName"].ToString());
+                var storedPDAName = JsonConvert.DeserializeObject<string>(Application.Current.Properties["PDAName"].ToString());
                 if (storedPDAName != null)
                 {
                     DataSource.PDAName = storedPDAName;
@@ -480,7 +480,7 @@ namespace MivaRel
         {
             if (Application.Current.Properties.ContainsKey("lookupList"))
             {
-                var rd = JsonConvert.DeserializeObject<ObservableCollection<DataSource>>((string)Application.Current.Properties["lookupList"].ToString());
+                var rd = JsonConvert.DeserializeObject<ObservableCollection<DataSource>>(Application.Current.Properties["lookupList"].ToString());
                 if (rd.Count != 0)
                 {
                     DataSource.LookUpRecords = rd;
@@ -490,7 +490,7 @@ namespace MivaRel
 
             if (Application.Current.Properties.ContainsKey("MasterFileVersion"))
             {
-                var fv = JsonConvert.DeserializeObject<string>((string)Application.Current.Properties["MasterFileVersion"].ToString());
+                var fv = JsonConvert.DeserializeObject<string>(Application.Current.Properties["MasterFileVersion"].ToString());
                 if (fv != null)
                 {
                     DataSource.MasterFileVersion = fv;
@@ -502,7 +502,7 @@ namespace MivaRel
         {
             if (Application.Current.Properties.ContainsKey("priceList"))
             {
-                var rd = JsonConvert.DeserializeObject<ObservableCollection<PriceDataSource>>((string)Application.Current.Properties["priceList"].ToString());
+                var rd = JsonConvert.DeserializeObject<ObservableCollection<PriceDataSource>>(Application.Current.Properties["priceList"].ToString());
                 if (rd.Count != 0)
                 {
                     PriceDataSource.PriceLookUpRecords = rd;
@@ -512,7 +512,7 @@ namespace MivaRel
 
             if (Application.Current.Properties.ContainsKey("PriceFileVersion"))
             {
-                var fv = JsonConvert.DeserializeObject<string>((string)Application.Current.Properties["PriceFileVersion"].ToString());
+                var fv = JsonConvert.DeserializeObject<string>(Application.Current.Properties["PriceFileVersion"].ToString());
                 if (fv != null)
                 {
                     PriceDataSource.PriceFileVersion = fv;
@@ -526,7 +526,7 @@ namespace MivaRel
             {
                 if (Application.Current.Properties.ContainsKey("printerName"))
                 {
-                    string json = (string)Application.Current.Properties["printerName"].ToString();
+                    string json = Application.Current.Properties["printerName"].ToString();
                     var rd = JsonConvert.DeserializeObject<string>(json);
                     if (rd != null)
                     {
@@ -535,7 +535,7 @@ namespace MivaRel
                     // printerModel is read whenever printerName exists. If that key is absent the
                     // indexer throws, the catch ends the method, and the name set just above stays
                     // in place.
-                    json = (string)Application.Current.Properties["printerModel"].ToString();
+                    json = Application.Current.Properties["printerModel"].ToString();
                     rd = JsonConvert.DeserializeObject<string>(json);
                     if (rd != null)
                     {
@@ -553,7 +553,7 @@ namespace MivaRel
         {
             if (Application.Current.Properties.ContainsKey("printerModel"))
             {
-                var rd = JsonConvert.DeserializeObject<string>((string)Application.Current.Properties["printerModel"].ToString());
+                var rd = JsonConvert.DeserializeObject<string>(Application.Current.Properties["printerModel"].ToString());
                 if (rd != null)
                 {
                     PrinterDetails.PrinterModel = rd;

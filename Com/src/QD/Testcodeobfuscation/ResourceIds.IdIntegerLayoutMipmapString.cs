@@ -27,7 +27,7 @@ namespace Com.QD.Testcodeobfuscation {
 				if (Handle != IntPtr.Zero)
 					return;
 				
-				global::Java.Interop.JniObjectReference peerRef = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				global::Java.Interop.JniObjectReference peerRef = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				SetHandle (peerRef.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			}
@@ -86,7 +86,7 @@ namespace Com.QD.Testcodeobfuscation {
 				if (Handle != IntPtr.Zero)
 					return;
 				
-				global::Java.Interop.JniObjectReference peerRef = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				global::Java.Interop.JniObjectReference peerRef = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				SetHandle (peerRef.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			}
@@ -318,7 +318,7 @@ namespace Com.QD.Testcodeobfuscation {
 				if (Handle != IntPtr.Zero)
 					return;
 				
-				global::Java.Interop.JniObjectReference peerRef = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				global::Java.Interop.JniObjectReference peerRef = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				SetHandle (peerRef.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			}
@@ -370,7 +370,7 @@ namespace Com.QD.Testcodeobfuscation {
 				if (Handle != IntPtr.Zero)
 					return;
 				
-				global::Java.Interop.JniObjectReference peerRef = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				global::Java.Interop.JniObjectReference peerRef = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				SetHandle (peerRef.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			}
@@ -550,7 +550,7 @@ namespace Com.QD.Testcodeobfuscation {
 				if (Handle != IntPtr.Zero)
 					return;
 				
-				global::Java.Interop.JniObjectReference peerRef = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				global::Java.Interop.JniObjectReference peerRef = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				SetHandle (peerRef.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			}

@@ -23,43 +23,43 @@ namespace Com.QD.Testcodeobfuscation {
 		public sealed class Anim : Java.Lang.Object {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.qd.testcodeobfuscation']/class[@name='R']/class[@name='anim']/field[@name='abc_fade_in']"
 			[Register ("abc_fade_in")]
-			public const int AbcFadeIn = (int) 2131034112;
+			public const int AbcFadeIn = 2131034112;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.qd.testcodeobfuscation']/class[@name='R']/class[@name='anim']/field[@name='abc_fade_out']"
 			[Register ("abc_fade_out")]
-			public const int AbcFadeOut = (int) 2131034113;
+			public const int AbcFadeOut = 2131034113;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.qd.testcodeobfuscation']/class[@name='R']/class[@name='anim']/field[@name='abc_grow_fade_in_from_bottom']"
 			[Register ("abc_grow_fade_in_from_bottom")]
-			public const int AbcGrowFadeInFromBottom = (int) 2131034114;
+			public const int AbcGrowFadeInFromBottom = 2131034114;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.qd.testcodeobfuscation']/class[@name='R']/class[@name='anim']/field[@name='abc_popup_enter']"
 			[Register ("abc_popup_enter")]
-			public const int AbcPopupEnter = (int) 2131034115;
+			public const int AbcPopupEnter = 2131034115;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.qd.testcodeobfuscation']/class[@name='R']/class[@name='anim']/field[@name='abc_popup_exit']"
 			[Register ("abc_popup_exit")]
-			public const int AbcPopupExit = (int) 2131034116;
+			public const int AbcPopupExit = 2131034116;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.qd.testcodeobfuscation']/class[@name='R']/class[@name='anim']/field[@name='abc_shrink_fade_out_from_bottom']"
 			[Register ("abc_shrink_fade_out_from_bottom")]
-			public const int AbcShrinkFadeOutFromBottom = (int) 2131034117;
+			public const int AbcShrinkFadeOutFromBottom = 2131034117;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.qd.testcodeobfuscation']/class[@name='R']/class[@name='anim']/field[@name='abc_slide_in_bottom']"
 			[Register ("abc_slide_in_bottom")]
-			public const int AbcSlideInBottom = (int) 2131034118;
+			public const int AbcSlideInBottom = 2131034118;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.qd.testcodeobfuscation']/class[@name='R']/class[@name='anim']/field[@name='abc_slide_in_top']"
 			[Register ("abc_slide_in_top")]
-			public const int AbcSlideInTop = (int) 2131034119;
+			public const int AbcSlideInTop = 2131034119;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.qd.testcodeobfuscation']/class[@name='R']/class[@name='anim']/field[@name='abc_slide_out_bottom']"
 			[Register ("abc_slide_out_bottom")]
-			public const int AbcSlideOutBottom = (int) 2131034120;
+			public const int AbcSlideOutBottom = 2131034120;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.qd.testcodeobfuscation']/class[@name='R']/class[@name='anim']/field[@name='abc_slide_out_top']"
 			[Register ("abc_slide_out_top")]
-			public const int AbcSlideOutTop = (int) 2131034121;
+			public const int AbcSlideOutTop = 2131034121;
 
 			internal static IntPtr class_ref {
 				get {
@@ -102,13 +102,13 @@ namespace Com.QD.Testcodeobfuscation {
 				// A non-zero handle means the Java side is already creating this object and the
 				// managed peer is being attached to it, so a second Java instance must not be
 				// created.
-				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				if (Handle != IntPtr.Zero)
 					return;
 
 				// The Java object is allocated first, and the handle is bound before
 				// FinishCreateInstance runs the constructor, so the managed peer is already
 				// registered when the constructor runs.
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 			}
@@ -153,12 +153,12 @@ namespace Com.QD.Testcodeobfuscation {
 		{
 			const string __id = "()V";
 
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			// Same order as in Anim: allocate, bind the handle and take ownership of the local
 			// reference, then run the "()V" constructor.
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 		}

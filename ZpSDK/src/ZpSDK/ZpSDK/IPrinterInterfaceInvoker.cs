@@ -350,7 +350,7 @@ namespace ZpSDK.ZpSDK {
 			__args [3] = new JValue (p3);
 			// A null bitmap is passed as a null Java reference. A non-null bitmap passes its
 			// existing handle, so no local reference is created and none needs deleting.
-			__args [4] = new JValue (p4 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p4).Handle);
+			__args [4] = new JValue (p4 == null ? IntPtr.Zero : p4.Handle);
 			JNIEnv.CallVoidMethod  (Handle, id_drawGraphic_IIIILandroid_graphics_Bitmap_, __args);
 		}
 

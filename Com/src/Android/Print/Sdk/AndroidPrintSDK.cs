@@ -87,51 +87,51 @@ namespace Com.Android.Print.Sdk
         public class BarcodeType : global::Java.Lang.Object {
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.BarcodeType']/field[@name='CODABAR']"
             [Register ("CODABAR")]
-            public const SByte Codabar = (SByte) 6;
+            public const SByte Codabar = 6;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.BarcodeType']/field[@name='CODE128']"
             [Register ("CODE128")]
-            public const SByte Code128 = (SByte) 73;
+            public const SByte Code128 = 73;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.BarcodeType']/field[@name='CODE39']"
             [Register ("CODE39")]
-            public const SByte Code39 = (SByte) 4;
+            public const SByte Code39 = 4;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.BarcodeType']/field[@name='CODE93']"
             [Register ("CODE93")]
-            public const SByte Code93 = (SByte) 72;
+            public const SByte Code93 = 72;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.BarcodeType']/field[@name='DATAMATRIX']"
             [Register ("DATAMATRIX")]
-            public const SByte Datamatrix = (SByte) 101;
+            public const SByte Datamatrix = 101;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.BarcodeType']/field[@name='ITF']"
             [Register ("ITF")]
-            public const SByte Itf = (SByte) 5;
+            public const SByte Itf = 5;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.BarcodeType']/field[@name='JAN13']"
             [Register ("JAN13")]
-            public const SByte Jan13 = (SByte) 2;
+            public const SByte Jan13 = 2;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.BarcodeType']/field[@name='JAN8']"
             [Register ("JAN8")]
-            public const SByte Jan8 = (SByte) 3;
+            public const SByte Jan8 = 3;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.BarcodeType']/field[@name='PDF417']"
             [Register ("PDF417")]
-            public const SByte Pdf417 = (SByte) 100;
+            public const SByte Pdf417 = 100;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.BarcodeType']/field[@name='QRCODE']"
             [Register ("QRCODE")]
-            public const SByte Qrcode = (SByte) 102;
+            public const SByte Qrcode = 102;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.BarcodeType']/field[@name='UPC_A']"
             [Register ("UPC_A")]
-            public const SByte UpcA = (SByte) 0;
+            public const SByte UpcA = 0;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.BarcodeType']/field[@name='UPC_E']"
             [Register ("UPC_E")]
-            public const SByte UpcE = (SByte) 1;
+            public const SByte UpcE = 1;
 
         /// <summary>
         /// BarcodeType values are SByte because the Java fields are bytes. They run 0 to 6, then 72
@@ -199,67 +199,67 @@ namespace Com.Android.Print.Sdk
         public class Command : global::Java.Lang.Object {
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.Command']/field[@name='ALIGN']"
             [Register ("ALIGN")]
-            public const int Align = (int) 13;
+            public const int Align = 13;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.Command']/field[@name='ALIGN_CENTER']"
             [Register ("ALIGN_CENTER")]
-            public const int AlignCenter = (int) 1;
+            public const int AlignCenter = 1;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.Command']/field[@name='ALIGN_LEFT']"
             [Register ("ALIGN_LEFT")]
-            public const int AlignLeft = (int) 0;
+            public const int AlignLeft = 0;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.Command']/field[@name='ALIGN_RIGHT']"
             [Register ("ALIGN_RIGHT")]
-            public const int AlignRight = (int) 2;
+            public const int AlignRight = 2;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.Command']/field[@name='CHARACTER_RIGHT_MARGIN']"
             [Register ("CHARACTER_RIGHT_MARGIN")]
-            public const int CharacterRightMargin = (int) 11;
+            public const int CharacterRightMargin = 11;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.Command']/field[@name='CLOCKWISE_ROTATE_90']"
             [Register ("CLOCKWISE_ROTATE_90")]
-            public const int ClockwiseRotate90 = (int) 4;
+            public const int ClockwiseRotate90 = 4;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.Command']/field[@name='DEF_LINE_SPACING']"
             [Register ("DEF_LINE_SPACING")]
-            public const int DefLineSpacing = (int) 6;
+            public const int DefLineSpacing = 6;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.Command']/field[@name='INIT_PRINTER']"
             [Register ("INIT_PRINTER")]
-            public const int InitPrinter = (int) 0;
+            public const int InitPrinter = 0;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.Command']/field[@name='LINE_HEIGHT']"
             [Register ("LINE_HEIGHT")]
-            public const int LineHeight = (int) 10;
+            public const int LineHeight = 10;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.Command']/field[@name='MOVE_NEXT_TAB_POSITION']"
             [Register ("MOVE_NEXT_TAB_POSITION")]
-            public const int MoveNextTabPosition = (int) 5;
+            public const int MoveNextTabPosition = 5;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.Command']/field[@name='PRINT_AND_ENTER']"
             [Register ("PRINT_AND_ENTER")]
-            public const int PrintAndEnter = (int) 4;
+            public const int PrintAndEnter = 4;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.Command']/field[@name='PRINT_AND_NEWLINE']"
             [Register ("PRINT_AND_NEWLINE")]
-            public const int PrintAndNewline = (int) 3;
+            public const int PrintAndNewline = 3;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.Command']/field[@name='PRINT_AND_RETURN_STANDARD']"
             [Register ("PRINT_AND_RETURN_STANDARD")]
-            public const int PrintAndReturnStandard = (int) 2;
+            public const int PrintAndReturnStandard = 2;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.Command']/field[@name='PRINT_AND_WAKE_PAPER_BY_LINE']"
             [Register ("PRINT_AND_WAKE_PAPER_BY_LINE")]
-            public const int PrintAndWakePaperByLine = (int) 1;
+            public const int PrintAndWakePaperByLine = 1;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.Command']/field[@name='PRINT_AND_WAKE_PAPER_BY_LNCH']"
             [Register ("PRINT_AND_WAKE_PAPER_BY_LNCH")]
-            public const int PrintAndWakePaperByLnch = (int) 0;
+            public const int PrintAndWakePaperByLnch = 0;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.Command']/field[@name='WAKE_PRINTER']"
             [Register ("WAKE_PRINTER")]
-            public const int WakePrinter = (int) 1;
+            public const int WakePrinter = 1;
 
         /// <summary>
         /// Command values overlap. 0 is InitPrinter, AlignLeft and PrintAndWakePaperByLnch. 1 is
@@ -323,15 +323,15 @@ namespace Com.Android.Print.Sdk
         public class Connect : global::Java.Lang.Object {
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.Connect']/field[@name='CLOSED']"
             [Register ("CLOSED")]
-            public const int Closed = (int) 103;
+            public const int Closed = 103;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.Connect']/field[@name='FAILED']"
             [Register ("FAILED")]
-            public const int Failed = (int) 102;
+            public const int Failed = 102;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.Connect']/field[@name='SUCCESS']"
             [Register ("SUCCESS")]
-            public const int Success = (int) 101;
+            public const int Success = 101;
 
         /// <summary>
         /// Connect outcomes are 101 Success, 102 Failed and 103 Closed. They do not collide with
@@ -393,11 +393,11 @@ namespace Com.Android.Print.Sdk
         public class Device : global::Java.Lang.Object {
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.Device']/field[@name='FINISHED']"
             [Register ("FINISHED")]
-            public const int Finished = (int) 2;
+            public const int Finished = 2;
     
             // Metadata.xml XPath field reference: path="/api/package[@name='com.android.print.sdk']/class[@name='PrinterConstants.Device']/field[@name='FOUND']"
             [Register ("FOUND")]
-            public const int Found = (int) 1;
+            public const int Found = 1;
 
         /// <summary>
         /// Device events are 1 Found and 2 Finished. Zero matches neither.
