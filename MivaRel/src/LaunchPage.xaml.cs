@@ -38,27 +38,27 @@ namespace MivaRel
         StockRequest m_StockRequest;
         Settings m_Settings;
         /// <summary>
-        /// These are 1-based XlsIO indexes. Whatever the names say, each one is used either as a
-        /// row or as a column, depending on which side of worksheet[row, column] it appears on.
+        /// These are 1-based XlsIO indexes into worksheet[row, column]: the _ROW_NUMBER ones are
+        /// rows and the _COL_NUMBER ones columns.
         /// </summary>
-        public static int YOURS_ROW_NUMBER = 9;
-        public static int BARCODE_ROW_NUMBER = 2;
-        public static int SUPPLIER_SKU_COL_NUMBER = 6;
-        public static int SUPPLIER_SKU_ROW_NUMBER = 2;
-        public static int START_COL_NUMBER = 7;
-        public static int DESCRIPTION_ROW_NUMBER = 4;
-        public static int AVL_ROW_NUMBER = 8;
-        public static int AVL_QTY_ROW_NUMBER = 9;
-        public static int PRICE_ROW_NUMBER = 10;
-        public static int ISCORE_ROW_NUMBER = 19;
+        public static int YOURS_COL_NUMBER = 9;
+        public static int BARCODE_COL_NUMBER = 2;
+        public static int SUPPLIER_SKU_ROW_NUMBER = 6;
+        public static int SUPPLIER_SKU_COL_NUMBER = 2;
+        public static int START_ROW_NUMBER = 7;
+        public static int DESCRIPTION_COL_NUMBER = 4;
+        public static int AVL_COL_NUMBER = 8;
+        public static int AVL_QTY_COL_NUMBER = 9;
+        public static int PRICE_COL_NUMBER = 10;
+        public static int ISCORE_COL_NUMBER = 19;
 
-        public static int PRICE_BARCODE_ROW_NUMBER = 2;
-        public static int PRICE_DESCRIPTION_ROW_NUMBER = 6;
+        public static int PRICE_BARCODE_COL_NUMBER = 2;
+        public static int PRICE_DESCRIPTION_COL_NUMBER = 6;
         /// <summary>
         /// CUSTOM1 reads the same column as ISCORE, so custom1 and iscore in each price record come
         /// from one cell.
         /// </summary>
-        public static int CUSTOM1_ROW_NUMBER = ISCORE_ROW_NUMBER;
+        public static int CUSTOM1_COL_NUMBER = ISCORE_COL_NUMBER;
 
         bool m_NewFileDownloaded = false;
 
@@ -249,14 +249,14 @@ namespace MivaRel
                         // cell at [6, 2]. Data rows then start at row 7. On any other layout the
                         // status becomes ColumnMismatch and none of the existing lists are
                         // replaced.
-                        if (worksheet[SUPPLIER_SKU_COL_NUMBER, SUPPLIER_SKU_ROW_NUMBER].Text.Equals("Supplier SKU"))
+                        if (worksheet[SUPPLIER_SKU_ROW_NUMBER, SUPPLIER_SKU_COL_NUMBER].Text.Equals("Supplier SKU"))
                         {
                             //Adding used row values in ds
-                            for (int i = START_COL_NUMBER; i < end_row_number; i++)
+                            for (int i = START_ROW_NUMBER; i < end_row_number; i++)
                             {
-                                var barcode = worksheet[i, BARCODE_ROW_NUMBER].Value;
-                                var description = worksheet[i, DESCRIPTION_ROW_NUMBER].Text;
-                                var AVL = worksheet[i, AVL_ROW_NUMBER].Value;
+                                var barcode = worksheet[i, BARCODE_COL_NUMBER].Value;
+                                var description = worksheet[i, DESCRIPTION_COL_NUMBER].Text;
+                                var AVL = worksheet[i, AVL_COL_NUMBER].Value;
 
                                 dss.Add(new DataSource(barcode, description, AVL));
                             }
@@ -350,12 +350,12 @@ namespace MivaRel
                             //Adding used row values in ds
                             for (int i = 2; i < end_row_number; i++)
                             {
-                                var barcode = worksheet[i, PRICE_BARCODE_ROW_NUMBER].Value;
-                                var description = worksheet[i, PRICE_DESCRIPTION_ROW_NUMBER].Text;
-                                var AVL = worksheet[i, AVL_QTY_ROW_NUMBER].DisplayText;
-                                var price = worksheet[i, PRICE_ROW_NUMBER].DisplayText;
-                                var iscore = worksheet[i, ISCORE_ROW_NUMBER].DisplayText;
-                                var custom1 = worksheet[i, CUSTOM1_ROW_NUMBER].DisplayText;
+                                var barcode = worksheet[i, PRICE_BARCODE_COL_NUMBER].Value;
+                                var description = worksheet[i, PRICE_DESCRIPTION_COL_NUMBER].Text;
+                                var AVL = worksheet[i, AVL_QTY_COL_NUMBER].DisplayText;
+                                var price = worksheet[i, PRICE_COL_NUMBER].DisplayText;
+                                var iscore = worksheet[i, ISCORE_COL_NUMBER].DisplayText;
+                                var custom1 = worksheet[i, CUSTOM1_COL_NUMBER].DisplayText;
                                 // Rows missing a barcode, description or price are skipped, so
                                 // PriceLookUpRecords can hold fewer entries than the sheet has
                                 // rows.
@@ -752,9 +752,9 @@ namespace MivaRel
                             // row is deleted the rows below shift up by one. Stepping i back and
                             // shrinking end_row_number keeps the next row from being skipped and
                             // keeps the loop inside the used range.
-                            for (int i = START_COL_NUMBER; i < end_row_number; i++)
+                            for (int i = START_ROW_NUMBER; i < end_row_number; i++)
                             {
-                                string barcode = worksheet[i, BARCODE_ROW_NUMBER].Value;
+                                string barcode = worksheet[i, BARCODE_COL_NUMBER].Value;
                                 // A barcode matches only when Quantity != 0. A listed item with
                                 // zero count is treated the same as an unlisted one and its row is
                                 // removed.
@@ -762,14 +762,14 @@ namespace MivaRel
                                     from s in ScannedItems.ScannedItemsList where s.Barcode == barcode && s.Quantity != 0 select s;
                                 if (itemQuery.FirstOrDefault() != null)
                                 {
-                                    worksheet[i, YOURS_ROW_NUMBER].Number = itemQuery.FirstOrDefault().Quantity;
+                                    worksheet[i, YOURS_COL_NUMBER].Number = itemQuery.FirstOrDefault().Quantity;
                                 }
                                 else
                                 {
                                     // A row is kept only if its barcode has a scanned quantity
                                     // other than zero. The saved partial file therefore holds just
                                     // the counted lines, each with its count written into the
-                                    // YOURS_ROW_NUMBER column.
+                                    // YOURS_COL_NUMBER column.
                                     worksheet.DeleteRow(i);
                                     i--;
                                     end_row_number--;
