@@ -15,7 +15,6 @@ using Xamarin.Forms;
 using Syncfusion.XlsIO;
 using System.CodeDom.Compiler;
 using Xamarin.Forms.Xaml;
-using System.Data;
 using static MivaRel.FileSaveStatus;
 using System.Runtime.CompilerServices;
 using Amazon.S3;
@@ -33,7 +32,7 @@ namespace MivaRel
         NonScannedList m_NonScannedList;
         ScanAndSend m_ScanAndSend;
         PriceCheck m_PriceCheck;
-        PriceCheckOdoo m_PriceCheck_odoo;
+        PriceCheckOdoo m_PriceCheckOdoo;
         PriceMatch m_PriceMatch;
         StockRequest m_StockRequest;
         Settings m_Settings;
@@ -242,8 +241,7 @@ namespace MivaRel
                         IWorkbook workbook = application.Workbooks.Open(fileStream.BaseStream);
                         //The first worksheet object in the worksheets collection is accessed.
                         IWorksheet worksheet = workbook.Worksheets[0];
-                        DataTable celDataTable = worksheet.ExportDataTable(worksheet.UsedRange, ExcelExportDataTableOptions.ColumnNames);
-                        ExcelData.ExcelDataTable = celDataTable;
+                        ExcelData.ExcelDataTable = worksheet.ExportDataTable(worksheet.UsedRange, ExcelExportDataTableOptions.ColumnNames);
                         int end_row_number = worksheet.UsedRange.Rows.Length;
                         // The stocktake layout is recognised by the text "Supplier SKU" in the
                         // cell at [6, 2]. Data rows then start at row 7. On any other layout the
@@ -340,8 +338,7 @@ namespace MivaRel
                         application.UseFastRecordParsing = true;
                         IWorkbook workbook = application.Workbooks.Open(fileStream.BaseStream);
                         IWorksheet worksheet = workbook.Worksheets[0];
-                        DataTable celDataTable = worksheet.ExportDataTable(worksheet.UsedRange, ExcelExportDataTableOptions.ColumnNames);
-                        ExcelData.ExcelDataTable = celDataTable;
+                        ExcelData.ExcelDataTable = worksheet.ExportDataTable(worksheet.UsedRange, ExcelExportDataTableOptions.ColumnNames);
                         int end_row_number = worksheet.UsedRange.Rows.Length;
                         // The price file is recognised by "Product_ID" in cell A1, with data from
                         // row 2.
@@ -719,8 +716,7 @@ namespace MivaRel
             ScannedItems.MissingItemsList.Clear();
             foreach (DataSource item in DataSource.LookUpRecords)
             {
-                ScannedItems scannedItems = new ScannedItems(item.Barcode, item.Description, 0);
-                ScannedItems.MissingItemsList.Add(scannedItems);
+                ScannedItems.MissingItemsList.Add(new ScannedItems(item.Barcode, item.Description, 0));
             }
         }
         void OnSavePartialScannedItem(object sender, ObservableCollection<ScannedItems> scannedItems, string filename, bool resetFlag)
@@ -745,8 +741,7 @@ namespace MivaRel
                             application.DefaultVersion = ExcelVersion.Excel97to2003;
                             IWorkbook workbook = application.Workbooks.Open(fileStream.BaseStream);
                             IWorksheet worksheet = workbook.Worksheets[0];
-                            DataTable celDataTable = worksheet.ExportDataTable(worksheet.UsedRange, ExcelExportDataTableOptions.ColumnNames);
-                            ExcelData.ExcelDataTable = celDataTable;
+                            ExcelData.ExcelDataTable = worksheet.ExportDataTable(worksheet.UsedRange, ExcelExportDataTableOptions.ColumnNames);
                             int end_row_number = worksheet.UsedRange.Rows.Length;
                             // XlsIO indexes worksheet[row, column], so i walks rows here. When a
                             // row is deleted the rows below shift up by one. Stepping i back and
@@ -778,16 +773,15 @@ namespace MivaRel
                             // The edited sheet is copied into a new one-sheet workbook before its
                             // existing sheet, so the output file has the copy first. The master
                             // file on disk is only read, never written.
-                            using (StreamWriter file1 = new StreamWriter(outputFile))
+                            using (StreamWriter outputWriter = new StreamWriter(outputFile))
                             {
-                                IApplication application1 = excelEngine.Excel;
                                 application.DefaultVersion = ExcelVersion.Excel97to2003;
-                                IWorkbook workbook1 = application.Workbooks.Create(1);
-                                workbook1.Worksheets.AddCopyBefore(worksheet);
-                                workbook1.SaveAs(file1.BaseStream);
-                                workbook1.Close();
-                                file1.Flush();
-                                file1.Close();
+                                IWorkbook outputWorkbook = application.Workbooks.Create(1);
+                                outputWorkbook.Worksheets.AddCopyBefore(worksheet);
+                                outputWorkbook.SaveAs(outputWriter.BaseStream);
+                                outputWorkbook.Close();
+                                outputWriter.Flush();
+                                outputWriter.Close();
 
                                 DependencyService.Get<IFileService>().ScanFile();
                             }
@@ -1047,7 +1041,7 @@ namespace MivaRel
             {
                 GetObjectRequest request = new GetObjectRequest
                 {
-                    BucketName = "telrarex".ToLowerInvariant(),
+                    BucketName = "telrarex",
                     Key = DataSource.StoreName + "/" + filename
                 };
 
@@ -1121,7 +1115,7 @@ namespace MivaRel
                 {
                     TransferUtilityUploadRequest uploadRequest = new TransferUtilityUploadRequest
                     {
-                        BucketName = "telrarex".ToLowerInvariant(),
+                        BucketName = "telrarex",
                         FilePath = localfile,
                         Key = DataSource.StoreName + "/" + filename,
                         AutoCloseStream = true
@@ -1386,10 +1380,10 @@ namespace MivaRel
         async void OnPrintTicketOdooClicked(object sender, EventArgs args)
         {
             LicenceCheck();
-            m_PriceCheck_odoo = new PriceCheckOdoo(DataSource.StoreId);
-            m_PriceCheck_odoo.PrintHandler += OnPrintLabelRequest;
-            m_PriceCheck_odoo.SaveEnteredItems += OnSaveEnteredPrintItems;
-            await Navigation.PushAsync(m_PriceCheck_odoo);
+            m_PriceCheckOdoo = new PriceCheckOdoo(DataSource.StoreId);
+            m_PriceCheckOdoo.PrintHandler += OnPrintLabelRequest;
+            m_PriceCheckOdoo.SaveEnteredItems += OnSaveEnteredPrintItems;
+            await Navigation.PushAsync(m_PriceCheckOdoo);
         }
 
         async void OnAboutButtonClicked(object sender, EventArgs args)
