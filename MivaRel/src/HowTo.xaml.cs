@@ -18,9 +18,8 @@ namespace MivaRel
             ObservableCollection<PdfFile> pdfFiles = DependencyService.Get<IFileService>().GetPdfFiles();
             if (pdfFiles.Count() != 0)
             {
-                PdfFileListModel fineListModel = new PdfFileListModel();
-                fineListModel.PdfFileList = pdfFiles;
-                FileListModel = fineListModel;
+                FileListModel = new PdfFileListModel();
+                FileListModel.PdfFileList = pdfFiles;
             }
 
             // Null when no PDFs were found, which leaves the list empty.

@@ -28,10 +28,10 @@ namespace MivaRel
         {
         }
 
-        void SetBusyIndicator(bool isBusyIndicatorIsVisible)
+        void SetBusyIndicator(bool isVisible)
         {
             // Visibility and spinning always change together.
-            BusyIndicator.IsRunning = BusyIndicator.IsVisible = isBusyIndicatorIsVisible;
+            BusyIndicator.IsRunning = BusyIndicator.IsVisible = isVisible;
         }
     }
 }

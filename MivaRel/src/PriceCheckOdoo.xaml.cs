@@ -51,9 +51,9 @@ namespace MivaRel
             {
                 // A barcode already in the list is not added twice; the form is cleared as if it
                 // had been added.
-                foreach (ScanAndPrintItems order in ScanAndPrintItems.ScannedAndPrintItemsList)
+                foreach (ScanAndPrintItems item in ScanAndPrintItems.ScannedAndPrintItemsList)
                 {
-                    if (order.Barcode == barcode.Text)
+                    if (item.Barcode == barcode.Text)
                     {
                         ClearForm();
                         barcode.Focus();
@@ -104,8 +104,8 @@ namespace MivaRel
             bool answer = await DisplayAlert("Clear", "Do you want to remove this item?", "Yes", "No");
             if (answer)
             {
-                var order = (ScanAndPrintItems)e.SelectedItem;
-                ScanAndPrintItems.ScannedAndPrintItemsList.Remove(order);
+                var item = (ScanAndPrintItems)e.SelectedItem;
+                ScanAndPrintItems.ScannedAndPrintItemsList.Remove(item);
                 ObservableCollection<ScanAndPrintItems> scannedItems = new ObservableCollection<ScanAndPrintItems>(ScanAndPrintItems.ScannedAndPrintItemsList);
                 scanAndPrintListView.Items = scannedItems;
             }

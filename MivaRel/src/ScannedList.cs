@@ -234,9 +234,9 @@ namespace MivaRel
         /// </summary>
         async void OnClearClicked(object sender, EventArgs e)
         {
-            var ansert = await DisplayAlert("Clear", "Do you want to clear the added list?", "Yes","No");
+            var answer = await DisplayAlert("Clear", "Do you want to clear the added list?", "Yes","No");
 
-            if (ansert)
+            if (answer)
             {
                 foreach (var itm in ScannedItems.ScannedItemsList)
                 {
@@ -252,16 +252,16 @@ namespace MivaRel
 
         void OnStatusClicked(object sender, EventArgs e)
         {
-            ShouldExit();
+            ShowSaveStatus();
         }
         /// <summary>
-        /// Reports any finished or running save as the page goes away. ShouldExit is async void, so
+        /// Reports any finished or running save as the page goes away. ShowSaveStatus is async void, so
         /// base.OnDisappearing runs without waiting for the alert.
         /// </summary>
         protected override void OnDisappearing()
         {
 
-            ShouldExit();
+            ShowSaveStatus();
             base.OnDisappearing();
         }
 
@@ -269,7 +269,7 @@ namespace MivaRel
         /// Success and Error are shown once and then reset to Idle. Started is left as is, so a
         /// later status check can still see the outcome.
         /// </summary>
-        async void  ShouldExit()
+        async void  ShowSaveStatus()
         {
             if (FileSaveStatus.LookupFileSaveState == FileSaveStatus.FileSaveState.Success)
             {

@@ -27,13 +27,13 @@ namespace MivaRel
 
             // An editable Entry that shows the chosen printer name; typing here does not change
             // PrinterDetails.
-            var selectedPrinterLabel = new Entry {TextColor = Color.Yellow };
-            selectedPrinterLabel.Margin = 5;
-            selectedPrinterLabel.FontSize = Device.GetNamedSize(NamedSize.Medium, typeof(Entry));
+            var selectedPrinterEntry = new Entry {TextColor = Color.Yellow };
+            selectedPrinterEntry.Margin = 5;
+            selectedPrinterEntry.FontSize = Device.GetNamedSize(NamedSize.Medium, typeof(Entry));
 
             if(PrinterDetails.PrinterName != null)
             {
-                selectedPrinterLabel.Text = PrinterDetails.PrinterName;
+                selectedPrinterEntry.Text = PrinterDetails.PrinterName;
             }
 
             // Filled from PrinterDetails.PrinterModel but never added to the layout, so it is not
@@ -64,7 +64,7 @@ namespace MivaRel
             {
                 if (pickerBluetoothDevices.SelectedIndex != -1)
                 {
-                    selectedPrinterLabel.Text = pickerBluetoothDevices.Items[pickerBluetoothDevices.SelectedIndex];
+                    selectedPrinterEntry.Text = pickerBluetoothDevices.Items[pickerBluetoothDevices.SelectedIndex];
                     // Set through the model, so the IsSaveEnabled binding stays in place.
                     model.IsSaveEnabled = true;
 
@@ -72,7 +72,7 @@ namespace MivaRel
             };
 
             // Lets a printer saved earlier be saved again without picking from the list.
-            if (selectedPrinterLabel.Text != null)
+            if (selectedPrinterEntry.Text != null)
             {
                 model.IsSaveEnabled = true;
             }
@@ -80,25 +80,24 @@ namespace MivaRel
 
             var optionButtonRow = new StackLayout { Orientation = StackOrientation.Horizontal };
             optionButtonRow.Children.Add(buttonSave);
-            int topPadding = 0;
 
 
 
-            var iosStackView = new StackLayout
+            var stackView = new StackLayout
             {
                 Children = {
                     title,
 
-                    selectedPrinterLabel,
+                    selectedPrinterEntry,
                     pickerBluetoothDevices,
                     optionButtonRow
 
                 },
-                Padding = new Thickness(0, topPadding, 0, 0)
+                Padding = new Thickness(0, 0, 0, 0)
             };
 
 
-            Content = iosStackView;
+            Content = stackView;
             Title = "Select Printer";
             Content.BackgroundColor = Color.FromHex("#4ea4e6");
 

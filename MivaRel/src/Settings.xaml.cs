@@ -68,19 +68,19 @@ namespace MivaRel
 
 			if (await DisplayAlert("Confirm", "Do you want to clear stocktake data to start new stocktake?", "Yes", "No"))
 			{
-				bool flag = false;
-				// Any non-zero quantity counts as real data; an empty list leaves flag false and
+				bool itemsWithQtyFound = false;
+				// Any non-zero quantity counts as real data; an empty list leaves itemsWithQtyFound false and
 				// still asks the all-zero question.
 				foreach (ScannedItems item in ScannedItems.ScannedItemsList)
 				{
 					if (item.Quantity !=0)
 					{
-						flag = true;
+						itemsWithQtyFound = true;
 						break;
 					}
 				}
 
-				if (!flag)
+				if (!itemsWithQtyFound)
 				{
 					if (!await DisplayAlert("Save", "All the quantity in the list is 0. Do you still want to save the scanned item list?", "Yes", "No"))
 					{

@@ -108,8 +108,7 @@ namespace MivaRel
             ScannedItems.MissingItemsList.Clear();
             foreach (var item in DataSource.LookUpRecords)
             {
-                ScannedItems m = new ScannedItems(item.Barcode, item.Description, 0);
-                ScannedItems.MissingItemsList.Add(m);
+                ScannedItems.MissingItemsList.Add(new ScannedItems(item.Barcode, item.Description, 0));
             }
         }
         async void OnSaveClicked(object sender, EventArgs args)
