@@ -89,13 +89,13 @@ namespace ZpSDK.ZpSDK {
 		/// Each cb_ field caches the delegate built on first request, so repeated requests reuse
 		/// one delegate instead of creating a new wrapper each time.
 		/// </summary>
-		static Delegate cb_GetStatus;
+		static Delegate cb_getStatus;
 #pragma warning disable 0169
 		static Delegate GetGetStatusHandler ()
 		{
-			if (cb_GetStatus == null)
-				cb_GetStatus = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetStatus);
-			return cb_GetStatus;
+			if (cb_getStatus == null)
+				cb_getStatus = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetStatus);
+			return cb_getStatus;
 		}
 
 		/// <summary>
@@ -109,25 +109,25 @@ namespace ZpSDK.ZpSDK {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_GetStatus;
+		IntPtr id_getStatus;
 		public unsafe int Status {
 			get {
 				// Each method ID is resolved on first use and cached per instance. Two threads
 				// calling at the same moment would both look it up for the same class and store
 				// the same ID.
-				if (id_GetStatus == IntPtr.Zero)
-					id_GetStatus = JNIEnv.GetMethodID (class_ref, "getStatus", "()I");
-				return JNIEnv.CallIntMethod (Handle, id_GetStatus);
+				if (id_getStatus == IntPtr.Zero)
+					id_getStatus = JNIEnv.GetMethodID (class_ref, "getStatus", "()I");
+				return JNIEnv.CallIntMethod (Handle, id_getStatus);
 			}
 		}
 
-		static Delegate cb_Read_arrayBII;
+		static Delegate cb_read_arrayBII;
 #pragma warning disable 0169
 		static Delegate GetRead_arrayBIIHandler ()
 		{
-			if (cb_Read_arrayBII == null)
-				cb_Read_arrayBII = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, int, int>) n_Read_arrayBII);
-			return cb_Read_arrayBII;
+			if (cb_read_arrayBII == null)
+				cb_read_arrayBII = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, int, int>) n_Read_arrayBII);
+			return cb_read_arrayBII;
 		}
 
 		static void n_Read_arrayBII (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2)
@@ -142,11 +142,11 @@ namespace ZpSDK.ZpSDK {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_Read_arrayBII;
+		IntPtr id_read_arrayBII;
 		public unsafe void Read (byte[] p0, int p1, int p2)
 		{
-			if (id_Read_arrayBII == IntPtr.Zero)
-				id_Read_arrayBII = JNIEnv.GetMethodID (class_ref, "read", "([BII)V");
+			if (id_read_arrayBII == IntPtr.Zero)
+				id_read_arrayBII = JNIEnv.GetMethodID (class_ref, "read", "([BII)V");
 			// The managed buffer is copied into a new Java array, and Java writes into that copy,
 			// not into p0.
 			IntPtr native_p0 = JNIEnv.NewArray (p0);
@@ -154,7 +154,7 @@ namespace ZpSDK.ZpSDK {
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
-			JNIEnv.CallVoidMethod  (Handle, id_Read_arrayBII, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_read_arrayBII, __args);
 			// Whatever Java wrote into the buffer is copied back, so the caller sees it in p0.
 			// When p0 is null nothing is copied back or deleted.
 			if (p0 != null) {
@@ -163,13 +163,13 @@ namespace ZpSDK.ZpSDK {
 			}
 		}
 
-		static Delegate cb_Write_arrayB;
+		static Delegate cb_write_arrayB;
 #pragma warning disable 0169
 		static Delegate GetWrite_arrayBHandler ()
 		{
-			if (cb_Write_arrayB == null)
-				cb_Write_arrayB = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_Write_arrayB);
-			return cb_Write_arrayB;
+			if (cb_write_arrayB == null)
+				cb_write_arrayB = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_Write_arrayB);
+			return cb_write_arrayB;
 		}
 
 		static void n_Write_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
@@ -182,15 +182,15 @@ namespace ZpSDK.ZpSDK {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_Write_arrayB;
+		IntPtr id_write_arrayB;
 		public unsafe void Write (byte[] p0)
 		{
-			if (id_Write_arrayB == IntPtr.Zero)
-				id_Write_arrayB = JNIEnv.GetMethodID (class_ref, "write", "([B)V");
+			if (id_write_arrayB == IntPtr.Zero)
+				id_write_arrayB = JNIEnv.GetMethodID (class_ref, "write", "([B)V");
 			IntPtr native_p0 = JNIEnv.NewArray (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod  (Handle, id_Write_arrayB, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_write_arrayB, __args);
 			// The array is copied back here as well, so any change Java makes to the buffer during
 			// Write also shows up in p0.
 			if (p0 != null) {
