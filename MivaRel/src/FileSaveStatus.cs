@@ -19,7 +19,7 @@ namespace MivaRel
         };
 
         /// <summary>
-        /// File save status is Enum - FileState. 
+        /// File save status is Enum - FileSaveState. 
         /// If user has not performed any file save then it is in Idle state.
         /// If success then it is in 'Success' state
         /// If file save in progress then it is in 'Started'
